@@ -770,56 +770,58 @@ namespace FaceDALSATEC
             string str10;
             int num;
             string text = "";
-            StreamReader reader = new StreamReader(this.TextBox1.Text, false);
-            StreamWriter writer = new StreamWriter("FaceDALSATEC.txt", false, Encoding.ASCII);
-            while (!reader.EndOfStream)
+            using (StreamReader reader = new StreamReader(this.TextBox1.Text, false))
+            using (StreamWriter writer = new StreamWriter("FaceDALSATEC.txt", false, Encoding.ASCII))
             {
-                str9 = reader.ReadLine();
-                int startIndex = str9.IndexOf("time");
-                num = str9.IndexOf("id");
-                if (!(startIndex == -1) | !(startIndex == -1))
+                while (!reader.EndOfStream)
                 {
-                    str7 = str9.Substring(startIndex + 8, 2);
-                    str6 = str9.Substring(startIndex + 11, 2);
-                    str5 = str9.Substring(startIndex + 14, 2);
-                    str4 = str9.Substring(startIndex + 0x11, 2);
-                    str10 = str9.Substring(startIndex + 20, 2);
-                    str8 = str9.Substring(num + 4, 8);
-                    text = "";
-                    int index = 0;
-                    int num9 = str8.Length - 1;
-                    for (int num2 = index; num2 <= num9; num2++)
+                    str9 = reader.ReadLine();
+                    int startIndex = str9.IndexOf("time");
+                    num = str9.IndexOf("id");
+                    if (!(startIndex == -1) & !(num == -1))
                     {
-                        if (Versioned.IsNumeric(str8.Substring(num2, 1)))
+                        str7 = str9.Substring(startIndex + 8, 2);
+                        str6 = str9.Substring(startIndex + 11, 2);
+                        str5 = str9.Substring(startIndex + 14, 2);
+                        str4 = str9.Substring(startIndex + 0x11, 2);
+                        str10 = str9.Substring(startIndex + 20, 2);
+                        str8 = str9.Substring(num + 4, 8);
+                        text = "";
+                        int index = 0;
+                        int num9 = str8.Length - 1;
+                        for (int num2 = index; num2 <= num9; num2++)
                         {
-                            text = text + str8.Substring(num2, 1);
+                            if (Versioned.IsNumeric(str8.Substring(num2, 1)))
+                            {
+                                text = text + str8.Substring(num2, 1);
+                            }
                         }
-                    }
-                    int num3;
-                    if (this.RadioButton1.Checked)
-                    {
-                        num3 = 10 - text.Length;
-                        for (int pad = 1; pad <= num3; pad++)
+                        int num3;
+                        if (this.RadioButton1.Checked)
                         {
-                            text = "0" + text;
+                            num3 = 10 - text.Length;
+                            for (int pad = 1; pad <= num3; pad++)
+                            {
+                                text = "0" + text;
+                            }
                         }
-                    }
-                    else
-                    {
-                        num3 = 8 - text.Length;
-                        for (int pad = 1; pad <= num3; pad++)
+                        else
                         {
-                            text = "0" + text;
+                            num3 = 8 - text.Length;
+                            for (int pad = 1; pad <= num3; pad++)
+                            {
+                                text = "0" + text;
+                            }
                         }
+                        str8 = text;
+                        StreamWriter writer2 = writer;
+                        string[] strArray = new string[] { "", str8, "X", str4, str10, str6, str5, " ", str7, "A1,0000" };
+                        writer2.WriteLine(string.Concat(strArray));
                     }
-                    str8 = text;
-                    StreamWriter writer2 = writer;
-                    string[] strArray = new string[] { "", str8, "X", str4, str10, str6, str5, " ", str7, "A1,0000" };
-                    writer2.WriteLine(string.Concat(strArray));
                 }
+                reader.Close();
+                writer.Close();
             }
-            reader.Close();
-            writer.Close();
         }
 
         private void Button3_Click(object sender, EventArgs e)
@@ -857,36 +859,39 @@ namespace FaceDALSATEC
             string str8;
             string str = " ";
             string str9 = "";
-            StreamReader reader = new StreamReader(this.TextBox1.Text, false);
-            StreamWriter writer = new StreamWriter("SharpDALSATEC.txt", false, Encoding.ASCII);
-            while (!reader.EndOfStream)
+            using (StreamReader reader = new StreamReader(this.TextBox1.Text, false))
+            using (StreamWriter writer = new StreamWriter("SharpDALSATEC.txt", false, Encoding.ASCII))
             {
-                str9 = reader.ReadLine();
-                str3 = str9.Substring(10, 2);
-                str8 = str9.Substring(12, 2);
-                str6 = str9.Substring(14, 2);
-                str7 = str9.Substring(0x10, 2);
-                str5 = str9.Substring(0x12, 2);
-                savedServTypField = str9.Substring(0, 10);
-                string str2 = str9.Substring(20, 4);
-                if (Operators.CompareString(str2, "0201", false) == 0)
+                while (!reader.EndOfStream)
                 {
-                    str = "F";
-                }
-                else if (Operators.CompareString(str2, "0101", false) == 0)
-                {
-                    str = "E";
-                }
-                else if (Operators.CompareString(str2, "0001", false) == 0)
-                {
+                    str9 = reader.ReadLine();
+                    str3 = str9.Substring(10, 2);
+                    str8 = str9.Substring(12, 2);
+                    str6 = str9.Substring(14, 2);
+                    str7 = str9.Substring(0x10, 2);
+                    str5 = str9.Substring(0x12, 2);
+                    savedServTypField = str9.Substring(0, 10);
+                    string str2 = str9.Substring(20, 4);
                     str = " ";
+                    if (Operators.CompareString(str2, "0201", false) == 0)
+                    {
+                        str = "F";
+                    }
+                    else if (Operators.CompareString(str2, "0101", false) == 0)
+                    {
+                        str = "E";
+                    }
+                    else if (Operators.CompareString(str2, "0001", false) == 0)
+                    {
+                        str = " ";
+                    }
+                    StreamWriter writer2 = writer;
+                    string[] strArray = new string[] { "", savedServTypField, "X", str7, str5, str8, str6, str, str3, "A1,0001" };
+                    writer2.WriteLine(string.Concat(strArray));
                 }
-                StreamWriter writer2 = writer;
-                string[] strArray = new string[] { "", savedServTypField, "X", str7, str5, str8, str6, str, str3, "A1,0001" };
-                writer2.WriteLine(string.Concat(strArray));
+                reader.Close();
+                writer.Close();
             }
-            reader.Close();
-            writer.Close();
         }
 
         private void Button4_Click(object sender, EventArgs e)

@@ -55,9 +55,12 @@ namespace FaceDALSATEC.Tests
                 "No=\"1\" time=\"2026-12-14 08:05:09\" id=\"00012345\" name=\"a\"",
                 "header without the marker",
                 "No=\"2\" time=\"2026-12-15 17:45:00\" id=\"123\" x=\"1234567\"",
+                "No=\"3\" time=\"2026-12-16 12:00:00\" name=\"no card\"",
             };
             Assert.Equal(new[] { "00012345X08051214 26A1,0000", "00000123X17451215 26A1,0000" },
                 Convert("Analyse", "FaceDALSATEC.txt", log));
+            // A line too short for the cuts fails; the files must not stay open for the next try.
+            Assert.Throws<TargetInvocationException>(() => Convert("Analyse", "FaceDALSATEC.txt", "id=\"1\" time=\"short\""));
             form.RadioButton1.Checked = true;
             Assert.Equal(new[] { "0000012345X08051214 26A1,0000", "0000000123X17451215 26A1,0000" },
                 Convert("Analyse", "FaceDALSATEC.txt", log));
@@ -73,6 +76,9 @@ namespace FaceDALSATEC.Tests
                 "0000011111X12001216 26A1,0001",
             }, Convert("SHARP", "SharpDALSATEC.txt",
                 "0000012345261214080502010", "0000067890261215174501010", "0000011111261216120000010"));
+            Assert.Throws<TargetInvocationException>(() => Convert("SHARP", "SharpDALSATEC.txt", "0000012345261214080502010", ""));
+            Assert.Equal(new[] { "0000012345X08051214F26A1,0001" },
+                Convert("SHARP", "SharpDALSATEC.txt", "0000012345261214080502010"));
         }
     }
 }

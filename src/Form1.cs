@@ -761,61 +761,61 @@ namespace FaceDALSATEC
 
         private void Analyse()
         {
-            string str4;
-            string str5;
-            string str6;
-            string str7;
-            string str8;
-            string str9;
-            string str10;
-            int num;
-            string text = "";
+            string hour;
+            string day;
+            string month;
+            string year;
+            string card;
+            string line;
+            string minute;
+            int idIndex;
+            string digits = "";
             using (StreamReader reader = new StreamReader(this.TextBox1.Text, false))
             using (StreamWriter writer = new StreamWriter("FaceDALSATEC.txt", false, Encoding.ASCII))
             {
                 while (!reader.EndOfStream)
                 {
-                    str9 = reader.ReadLine();
-                    int startIndex = str9.IndexOf("time");
-                    num = str9.IndexOf("id");
-                    if (!(startIndex == -1) & !(num == -1))
+                    line = reader.ReadLine();
+                    int timeIndex = line.IndexOf("time");
+                    idIndex = line.IndexOf("id");
+                    if (!(timeIndex == -1) & !(idIndex == -1))
                     {
-                        str7 = str9.Substring(startIndex + 8, 2);
-                        str6 = str9.Substring(startIndex + 11, 2);
-                        str5 = str9.Substring(startIndex + 14, 2);
-                        str4 = str9.Substring(startIndex + 0x11, 2);
-                        str10 = str9.Substring(startIndex + 20, 2);
-                        str8 = str9.Substring(num + 4, 8);
-                        text = "";
+                        year = line.Substring(timeIndex + 8, 2);
+                        month = line.Substring(timeIndex + 11, 2);
+                        day = line.Substring(timeIndex + 14, 2);
+                        hour = line.Substring(timeIndex + 0x11, 2);
+                        minute = line.Substring(timeIndex + 20, 2);
+                        card = line.Substring(idIndex + 4, 8);
+                        digits = "";
                         int index = 0;
-                        int num9 = str8.Length - 1;
-                        for (int num2 = index; num2 <= num9; num2++)
+                        int num9 = card.Length - 1;
+                        for (int i = index; i <= num9; i++)
                         {
-                            if (Versioned.IsNumeric(str8.Substring(num2, 1)))
+                            if (Versioned.IsNumeric(card.Substring(i, 1)))
                             {
-                                text = text + str8.Substring(num2, 1);
+                                digits = digits + card.Substring(i, 1);
                             }
                         }
-                        int num3;
+                        int padding;
                         if (this.RadioButton1.Checked)
                         {
-                            num3 = 10 - text.Length;
-                            for (int pad = 1; pad <= num3; pad++)
+                            padding = 10 - digits.Length;
+                            for (int pad = 1; pad <= padding; pad++)
                             {
-                                text = "0" + text;
+                                digits = "0" + digits;
                             }
                         }
                         else
                         {
-                            num3 = 8 - text.Length;
-                            for (int pad = 1; pad <= num3; pad++)
+                            padding = 8 - digits.Length;
+                            for (int pad = 1; pad <= padding; pad++)
                             {
-                                text = "0" + text;
+                                digits = "0" + digits;
                             }
                         }
-                        str8 = text;
+                        card = digits;
                         StreamWriter writer2 = writer;
-                        string[] strArray = new string[] { "", str8, "X", str4, str10, str6, str5, " ", str7, "A1,0000" };
+                        string[] strArray = new string[] { "", card, "X", hour, minute, month, day, " ", year, "A1,0000" };
                         writer2.WriteLine(string.Concat(strArray));
                     }
                 }
@@ -851,42 +851,42 @@ namespace FaceDALSATEC
 
         private void SHARP()
         {
-            string savedServTypField;
-            string str3;
-            string str5;
-            string str6;
-            string str7;
-            string str8;
-            string str = " ";
-            string str9 = "";
+            string card;
+            string year;
+            string minute;
+            string day;
+            string hour;
+            string month;
+            string flag = " ";
+            string line = "";
             using (StreamReader reader = new StreamReader(this.TextBox1.Text, false))
             using (StreamWriter writer = new StreamWriter("SharpDALSATEC.txt", false, Encoding.ASCII))
             {
                 while (!reader.EndOfStream)
                 {
-                    str9 = reader.ReadLine();
-                    str3 = str9.Substring(10, 2);
-                    str8 = str9.Substring(12, 2);
-                    str6 = str9.Substring(14, 2);
-                    str7 = str9.Substring(0x10, 2);
-                    str5 = str9.Substring(0x12, 2);
-                    savedServTypField = str9.Substring(0, 10);
-                    string str2 = str9.Substring(20, 4);
-                    str = " ";
-                    if (Operators.CompareString(str2, "0201", false) == 0)
+                    line = reader.ReadLine();
+                    year = line.Substring(10, 2);
+                    month = line.Substring(12, 2);
+                    day = line.Substring(14, 2);
+                    hour = line.Substring(0x10, 2);
+                    minute = line.Substring(0x12, 2);
+                    card = line.Substring(0, 10);
+                    string code = line.Substring(20, 4);
+                    flag = " ";
+                    if (Operators.CompareString(code, "0201", false) == 0)
                     {
-                        str = "F";
+                        flag = "F";
                     }
-                    else if (Operators.CompareString(str2, "0101", false) == 0)
+                    else if (Operators.CompareString(code, "0101", false) == 0)
                     {
-                        str = "E";
+                        flag = "E";
                     }
-                    else if (Operators.CompareString(str2, "0001", false) == 0)
+                    else if (Operators.CompareString(code, "0001", false) == 0)
                     {
-                        str = " ";
+                        flag = " ";
                     }
                     StreamWriter writer2 = writer;
-                    string[] strArray = new string[] { "", savedServTypField, "X", str7, str5, str8, str6, str, str3, "A1,0001" };
+                    string[] strArray = new string[] { "", card, "X", hour, minute, month, day, flag, year, "A1,0001" };
                     writer2.WriteLine(string.Concat(strArray));
                 }
                 reader.Close();

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace FaceDALSATEC
@@ -67,15 +66,9 @@ namespace FaceDALSATEC
         public Form1()
         {
             Load += new EventHandler(Form1_Load);
-            List<WeakReference> lockTaken = __ENCList;
-            Monitor.Enter(lockTaken);
-            try
+            lock (__ENCList)
             {
                 __ENCList.Add(new WeakReference(this));
-            }
-            finally
-            {
-                Monitor.Exit(lockTaken);
             }
             InitializeComponent();
         }
@@ -778,18 +771,16 @@ namespace FaceDALSATEC
                     line = reader.ReadLine();
                     int timeIndex = line.IndexOf("time");
                     idIndex = line.IndexOf("id");
-                    if (!(timeIndex == -1) & !(idIndex == -1))
+                    if (timeIndex != -1 && idIndex != -1)
                     {
                         year = line.Substring(timeIndex + 8, 2);
                         month = line.Substring(timeIndex + 11, 2);
                         day = line.Substring(timeIndex + 14, 2);
-                        hour = line.Substring(timeIndex + 0x11, 2);
+                        hour = line.Substring(timeIndex + 17, 2);
                         minute = line.Substring(timeIndex + 20, 2);
                         card = line.Substring(idIndex + 4, 8);
                         digits = "";
-                        int index = 0;
-                        int num9 = card.Length - 1;
-                        for (int i = index; i <= num9; i++)
+                        for (int i = 0; i < card.Length; i++)
                         {
                             if (Versioned.IsNumeric(card.Substring(i, 1)))
                             {
@@ -814,9 +805,7 @@ namespace FaceDALSATEC
                             }
                         }
                         card = digits;
-                        StreamWriter writer2 = writer;
-                        string[] strArray = new string[] { "", card, "X", hour, minute, month, day, " ", year, "A1,0000" };
-                        writer2.WriteLine(string.Concat(strArray));
+                        writer.WriteLine(card + "X" + hour + minute + month + day + " " + year + "A1,0000");
                     }
                 }
                 reader.Close();
@@ -843,7 +832,7 @@ namespace FaceDALSATEC
             this.OpenFileDialog1.Filter = "Text files (*.txt)|*.txt";
             this.OpenFileDialog1.FileName = "";
             this.OpenFileDialog1.ShowDialog();
-            if (Operators.CompareString(this.OpenFileDialog1.FileName, "", false) != 0)
+            if (this.OpenFileDialog1.FileName != "")
             {
                 this.TextBox1.Text = this.OpenFileDialog1.FileName;
             }
@@ -868,26 +857,24 @@ namespace FaceDALSATEC
                     year = line.Substring(10, 2);
                     month = line.Substring(12, 2);
                     day = line.Substring(14, 2);
-                    hour = line.Substring(0x10, 2);
-                    minute = line.Substring(0x12, 2);
+                    hour = line.Substring(16, 2);
+                    minute = line.Substring(18, 2);
                     card = line.Substring(0, 10);
                     string code = line.Substring(20, 4);
                     flag = " ";
-                    if (Operators.CompareString(code, "0201", false) == 0)
+                    if (code == "0201")
                     {
                         flag = "F";
                     }
-                    else if (Operators.CompareString(code, "0101", false) == 0)
+                    else if (code == "0101")
                     {
                         flag = "E";
                     }
-                    else if (Operators.CompareString(code, "0001", false) == 0)
+                    else if (code == "0001")
                     {
                         flag = " ";
                     }
-                    StreamWriter writer2 = writer;
-                    string[] strArray = new string[] { "", card, "X", hour, minute, month, day, flag, year, "A1,0001" };
-                    writer2.WriteLine(string.Concat(strArray));
+                    writer.WriteLine(card + "X" + hour + minute + month + day + flag + year + "A1,0001");
                 }
                 reader.Close();
                 writer.Close();

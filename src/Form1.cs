@@ -808,8 +808,6 @@ namespace FaceDALSATEC
                         writer.WriteLine(card + "X" + hour + minute + month + day + " " + year + "A1,0000");
                     }
                 }
-                reader.Close();
-                writer.Close();
             }
         }
 
@@ -876,8 +874,6 @@ namespace FaceDALSATEC
                     }
                     writer.WriteLine(card + "X" + hour + minute + month + day + flag + year + "A1,0001");
                 }
-                reader.Close();
-                writer.Close();
             }
         }
 
